@@ -1,6 +1,19 @@
 namespace Talvatra.Xrm.Resources.ResourceFiles {
     public partial class strings {
         
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        public static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("Talvatra.Xrm.Resources.ResourceFiles.strings", typeof(strings).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
         public static string Only_One_CrmEntityFormViewField_Can_Be_Specified {
             get {
                 return ResourceManager.GetString("Only_One_CrmEntityFormViewField_Can_Be_Specified", resourceCulture);
