@@ -23,14 +23,11 @@ namespace Talvatra.Xrm.Resources.Tests {
             var properties = typeof(strings).GetProperties(BindingFlags.Public | BindingFlags.Static)
                 .Where(p => p.PropertyType == typeof(string)).ToArray();
             Assert.Equal(280, properties.Length);
-            UnderUICulture("en-US", () => {
-                foreach (var property in properties) {
-                    var text = (string)property.GetValue(null);
-                    Assert.False(string.IsNullOrEmpty(text), property.Name + " has no text");
-                    Assert.NotEqual(property.Name, text);
-                }
-                return 0;
-            });
+            var texts = UnderUICulture("en-US", () => properties.Select(p => (string)p.GetValue(null)).ToArray());
+            for (var i = 0; i < properties.Length; i++) {
+                Assert.False(string.IsNullOrEmpty(texts[i]), properties[i].Name + " has no text");
+                Assert.NotEqual(properties[i].Name, texts[i]);
+            }
         }
 
         [Fact]
